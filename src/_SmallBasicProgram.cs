@@ -32,7 +32,7 @@ internal sealed class _SmallBasicProgram
     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "WELCOME TO MOTHER RUSSIA");
     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "PRESS ENTER TO BEGIN");
     // start holds only the empty string. The blank line after the prompt is compared against it.
-    _SmallBasicProgram.start = (Microsoft.SmallBasic.Library.Primitive) "";
+    _SmallBasicProgram.start = "";
     // The value Read returns is compared with an empty string, so the screen is cleared only if
     // the player presses Enter without typing. If any text is typed, the prompt stays on screen,
     // but the story still goes on to the first scene either way.
@@ -46,7 +46,7 @@ internal sealed class _SmallBasicProgram
     // Choices are matched only against exactly 1 or 2. Any other input, including an empty line,
     // matches no branch. The later checks then see unset fields and skip their scenes, so control
     // falls straight through to PauseIfVisible and the program ends with no message.
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision == (Microsoft.SmallBasic.Library.Primitive) 2))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision == 2))
     {
       Microsoft.SmallBasic.Library.TextWindow.Clear();
       // Choosing 2 in the first scene leads straight to a death. No other field is set on this
@@ -78,7 +78,7 @@ internal sealed class _SmallBasicProgram
     // The scene tree is built as a flat run of ifs. Each stage is keyed by the field the earlier
     // stage set, so the order of these blocks has to follow the story order. A block placed before
     // the Read that sets its field would never fire.
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision == (Microsoft.SmallBasic.Library.Primitive) 1))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision == 1))
     {
       Microsoft.SmallBasic.Library.TextWindow.Clear();
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "You go to a nearby village looking for food. You soon spot a deserted shop in the town square. (1/2)");
@@ -89,7 +89,7 @@ internal sealed class _SmallBasicProgram
     // This check is not nested inside the decision == 1 block. It relies on decision2 keeping its
     // default value whenever scene one was skipped, for example after choosing 2 and dying. Giving
     // decision2 a starting value of 1 or 2 would run a later scene after the death screen.
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision2 == (Microsoft.SmallBasic.Library.Primitive) 1))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision2 == 1))
     {
       // This Pause comes before the scene text is printed, unlike the keep-searching branch. The
       // shop result is therefore shown only after a key press, and there is no Clear before it.
@@ -100,7 +100,7 @@ internal sealed class _SmallBasicProgram
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "");
       _SmallBasicProgram.decision3a = Microsoft.SmallBasic.Library.TextWindow.Read();
     }
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision2 == (Microsoft.SmallBasic.Library.Primitive) 2))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision2 == 2))
     {
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "You continue on and encounter a wild chinchilla wearing a nametag that reads 'Pip'. (1/2) ");
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "1) Follow it. ");
@@ -111,7 +111,7 @@ internal sealed class _SmallBasicProgram
     // decision3a is set only on the raid-the-shop path, and decision3b only on the keep-searching
     // path. At most one of them is ever set in a run, so at most one of the four blocks keyed on
     // them can run.
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision3a == (Microsoft.SmallBasic.Library.Primitive) 1))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision3a == 1))
     {
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "You walk upstairs and a grown man holding a shotgun is standing next to a crying girl. He loads the weapon and shoots you at point-blank range.");
       Microsoft.SmallBasic.Library.TextWindow.Pause();
@@ -138,7 +138,7 @@ internal sealed class _SmallBasicProgram
       Microsoft.SmallBasic.Library.TextWindow.Clear();
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "PLEASE CLOSE OR REOPEN TO TRY AGAIN");
     }
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision3a == (Microsoft.SmallBasic.Library.Primitive) 2))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision3a == 2))
     {
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "You exit the shop and look around. Suddenly, a couple of villagers rush up to you. (1/2)");
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "1) Greet them and help rebuild the town from the remaining rubble");
@@ -148,7 +148,7 @@ internal sealed class _SmallBasicProgram
     }
     // Values 1 and 2 in the bunker scene both end the game, and value 3 leads to the Secret
     // ending. No other input gives an ending.
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision3b == (Microsoft.SmallBasic.Library.Primitive) 1))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision3b == 1))
     {
       // The prompt line lists three options, and the switch handles 1 and 2 together and 3 on its
       // own.
@@ -161,7 +161,7 @@ internal sealed class _SmallBasicProgram
     }
     // Butchering the chinchilla leads to a further choice, stored in decision4c. That choice
     // either ends the game or leads on to the final battle scene.
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision3b == (Microsoft.SmallBasic.Library.Primitive) 2))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision3b == 2))
     {
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "You grab it and butcher the meat off of it. (1/2)");
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "1) Go back with your small amount of rations ");
@@ -171,7 +171,7 @@ internal sealed class _SmallBasicProgram
     }
     // decision4a is set only after the player leaves the shop. Its two values lead to the Survivor
     // ending and the Just Following Orders ending.
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision4a == (Microsoft.SmallBasic.Library.Primitive) 1))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision4a == 1))
     {
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "You greet them as they ask you to help them. You eventually are convinced to rebuild the delapidated town.");
       Microsoft.SmallBasic.Library.TextWindow.Pause();
@@ -195,7 +195,7 @@ internal sealed class _SmallBasicProgram
       Microsoft.SmallBasic.Library.TextWindow.Clear();
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "PLEASE CLOSE OR REOPEN TO TRY AGAIN");
     }
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision4a == (Microsoft.SmallBasic.Library.Primitive) 2))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision4a == 2))
     {
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "You draw your rifle and shoot the two men. You proceed to return to your squadron with your small amount of rations.");
       Microsoft.SmallBasic.Library.TextWindow.Pause();
@@ -222,7 +222,7 @@ internal sealed class _SmallBasicProgram
     // Options 1 and 2 in the bunker scene have the same wording and lead to the same ending, so
     // both values are accepted through op_Or. Removing either comparison would let that option
     // fall through with no ending at all.
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_Or(_SmallBasicProgram.decision4b == (Microsoft.SmallBasic.Library.Primitive) 1, _SmallBasicProgram.decision4b == (Microsoft.SmallBasic.Library.Primitive) 2)))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_Or(_SmallBasicProgram.decision4b == 1, _SmallBasicProgram.decision4b == 2)))
     {
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "You press the button and hear sirens going off. It just so happens that you launched nuclear ICBM missiles on every single country on planet Earth. Now what?");
       Microsoft.SmallBasic.Library.TextWindow.Pause();
@@ -248,7 +248,7 @@ internal sealed class _SmallBasicProgram
     }
     // This is the only scene with a third option. It is also the only place where the value 3 is
     // checked.
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision4b == (Microsoft.SmallBasic.Library.Primitive) 3))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision4b == 3))
     {
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "You refuse to press the button and sit in the corner facing the wall. The chinchilla soon presses the button itself and you refuse to see what happens. It manages to tunnel out and when it comes back, it is a massive chinchilla with several arms and legs, slowly chewing on your flesh as you scream.");
       Microsoft.SmallBasic.Library.TextWindow.Pause();
@@ -275,7 +275,7 @@ internal sealed class _SmallBasicProgram
     // decision4c = 1 is the only branch that asks a further question instead of ending. It stores
     // that answer in desicionfinal, and that spelling has to match the field checked in the two
     // blocks near the end.
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision4c == (Microsoft.SmallBasic.Library.Primitive) 1))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision4c == 1))
     {
       // This prompt ends with a stage question rather than an ending. Both answers are handled by
       // the desicionfinal blocks that come after the decision4c = 2 ending block.
@@ -285,7 +285,7 @@ internal sealed class _SmallBasicProgram
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "");
       _SmallBasicProgram.desicionfinal = Microsoft.SmallBasic.Library.TextWindow.Read();
     }
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision4c == (Microsoft.SmallBasic.Library.Primitive) 2))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision4c == 2))
     {
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "You stay in the village and build a shelter, constantly improving it and starting a new life.");
       Microsoft.SmallBasic.Library.TextWindow.Pause();
@@ -311,7 +311,7 @@ internal sealed class _SmallBasicProgram
     }
     // desicionfinal is read only in the decision4c = 1 branch. On every other path it keeps its
     // default value, and neither final ending runs.
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.desicionfinal == (Microsoft.SmallBasic.Library.Primitive) 1))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.desicionfinal == 1))
     {
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "You stand by your orders while the rest of the squadron sympathises with the Ukrainians. Both you and your commanding officer are held at gunpoint and charged with war crimes in the International Crime Court.");
       Microsoft.SmallBasic.Library.TextWindow.Pause();
@@ -335,7 +335,7 @@ internal sealed class _SmallBasicProgram
       Microsoft.SmallBasic.Library.TextWindow.Clear();
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "PLEASE CLOSE OR REOPEN TO TRY AGAIN");
     }
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.desicionfinal == (Microsoft.SmallBasic.Library.Primitive) 2))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.desicionfinal == 2))
     {
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "You and the rest of the squadron sympathise with the Ukrainian forces and mutiny. You all march your former commanding officer to an Internation Crime Court and he is charged with several different crimes, each worse than the last.");
       Microsoft.SmallBasic.Library.TextWindow.Pause();
