@@ -150,8 +150,8 @@ internal sealed class _SmallBasicProgram
     // ending. No other input gives an ending.
     if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.decision3b == 1))
     {
-      // The prompt line lists three options, and the switch handles 1 and 2 together and 3 on its
-      // own.
+      // The prompt line lists three options, and the blocks further down handle 1 and 2 together
+      // and 3 on its own.
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "You follow it to a... bunker? It leads you in and the vault-like door seals behind you. On the wall is a screen and a big red button. (1/2/3)");
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "1) Press the button ");
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive) "2) Press the button ");
